@@ -1,0 +1,1 @@
+dotnet run | grep -x "Varwin.Public.VarwinObjectDescriptor Varwin.Public.VarwinObject Unity.Netcode.NetworkObject"
